@@ -1,7 +1,151 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+
+// Relationship Metadata
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK__aspnet_Us__Appli__0DAF0CB0", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(MVC_Demo.Models.a.aspnet_Applications), "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(MVC_Demo.Models.a.aspnet_Users))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK__aspnet_Me__UserI__22AA2996", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(MVC_Demo.Models.a.aspnet_Users), "aspnet_Membership", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(MVC_Demo.Models.a.aspnet_Membership))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK__aspnet_Pe__UserI__693CA210", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(MVC_Demo.Models.a.aspnet_Users), "aspnet_PersonalizationPerUser", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(MVC_Demo.Models.a.aspnet_PersonalizationPerUser))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK__aspnet_Pr__UserI__38996AB5", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(MVC_Demo.Models.a.aspnet_Users), "aspnet_Profile", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(MVC_Demo.Models.a.aspnet_Profile))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "aspnet_UsersInRoles", "aspnet_Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(MVC_Demo.Models.a.aspnet_Roles), "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(MVC_Demo.Models.a.aspnet_Users))]
+
 namespace MVC_Demo.Models.a {
     
     
     #region Entities
+    
+    /// <summary>
+    /// There are no comments for aspnet_Applications in the schema.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="aspnet_Applications")]
+    public class aspnet_Applications : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// There are no comments for Property ApplicationId in the schema.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Guid ApplicationId {
+            get {
+                return _ApplicationId;
+            }
+            set {
+                if ((_ApplicationId != value)) {
+                    this.ReportPropertyChanging("ApplicationId");
+                    _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ApplicationId");
+                }
+            }
+        }
+        private global::System.Guid _ApplicationId;
+    }
+    
+    /// <summary>
+    /// There are no comments for aspnet_Membership in the schema.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="aspnet_Membership")]
+    public class aspnet_Membership : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// There are no comments for Property UserId in the schema.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Guid UserId {
+            get {
+                return _UserId;
+            }
+            set {
+                if ((_UserId != value)) {
+                    this.ReportPropertyChanging("UserId");
+                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UserId");
+                }
+            }
+        }
+        private global::System.Guid _UserId;
+    }
+    
+    /// <summary>
+    /// There are no comments for aspnet_PersonalizationPerUser in the schema.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="aspnet_PersonalizationPerUser")]
+    public class aspnet_PersonalizationPerUser : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// There are no comments for Property Id in the schema.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Guid Id {
+            get {
+                return _Id;
+            }
+            set {
+                if ((_Id != value)) {
+                    this.ReportPropertyChanging("Id");
+                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Id");
+                }
+            }
+        }
+        private global::System.Guid _Id;
+    }
+    
+    /// <summary>
+    /// There are no comments for aspnet_Profile in the schema.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="aspnet_Profile")]
+    public class aspnet_Profile : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// There are no comments for Property UserId in the schema.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Guid UserId {
+            get {
+                return _UserId;
+            }
+            set {
+                if ((_UserId != value)) {
+                    this.ReportPropertyChanging("UserId");
+                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UserId");
+                }
+            }
+        }
+        private global::System.Guid _UserId;
+    }
+    
+    /// <summary>
+    /// There are no comments for aspnet_Roles in the schema.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="aspnet_Roles")]
+    public class aspnet_Roles : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// There are no comments for Property RoleId in the schema.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Guid RoleId {
+            get {
+                return _RoleId;
+            }
+            set {
+                if ((_RoleId != value)) {
+                    this.ReportPropertyChanging("RoleId");
+                    _RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("RoleId");
+                }
+            }
+        }
+        private global::System.Guid _RoleId;
+    }
     
     /// <summary>
     /// There are no comments for aspnet_SchemaVersions in the schema.
