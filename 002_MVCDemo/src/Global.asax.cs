@@ -11,6 +11,17 @@ namespace MVC_Demo
 
     public partial class MvcApplication : System.Web.HttpApplication
     {
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.IgnoreRoute("{resource}.axd/{*pathInfo}");
+
+            routes.MapRoute(
+                "Default", // Route name
+                "{controller}/{action}/{id}", // URL with parameters
+                new { controller = "Requirement", action = "Index", id = UrlParameter.Optional } // Parameter defaults
+            );
+        }
+
         protected void Application_Start()
         {
             AreaRegistration.RegisterAllAreas();

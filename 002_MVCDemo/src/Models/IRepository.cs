@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
+using MVC_Demo.Models.a;
 
 namespace MVC_Demo.Models
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using MVC_Demo.Models.a;
 
 namespace MVC_Demo.Models
 {
