@@ -24,11 +24,6 @@ namespace MVC_Demo.Tests
             return controller;
         }
 
-        private static int Status(AccountController controller)
-        {
-            return controller.Response.StatusCode;
-        }
-
         [Fact]
         public void RegisterLogOnChangePasswordAndLogOnWithTheNewOne()
         {
@@ -36,23 +31,23 @@ namespace MVC_Demo.Tests
 
             AccountController register = Controller();
             register.Register("ann", "ann@example.com", "secret1");
-            Assert.Equal(200, Status(register));
+            Assert.Equal(200, Web.Status(register));
             Assert.Equal("ann", SignedIn(register).User.Identity.Name);
 
             AccountController logOn = Controller();
             logOn.LogOn("ann", "secret1", true);
-            Assert.Equal(200, Status(logOn));
+            Assert.Equal(200, Web.Status(logOn));
 
             AccountController change = SignedIn(logOn);
             change.ChangePassword("secret1", "secret2");
-            Assert.Equal(200, Status(change));
+            Assert.Equal(200, Web.Status(change));
 
             AccountController oldPassword = Controller();
             oldPassword.LogOn("ann", "secret1");
-            Assert.Equal(400, Status(oldPassword));
+            Assert.Equal(400, Web.Status(oldPassword));
             AccountController newPassword = Controller();
             newPassword.LogOn("ann", "secret2");
-            Assert.Equal(200, Status(newPassword));
+            Assert.Equal(200, Web.Status(newPassword));
             Assert.NotNull(newPassword.Response.Cookies[FormsAuthentication.FormsCookieName].Value);
         }
 
@@ -61,26 +56,26 @@ namespace MVC_Demo.Tests
         {
             AccountController shortPassword = Controller();
             string message = (string)Web.Field(Web.Data(shortPassword.Register("bob", "bob@example.com", "abc")), "error");
-            Assert.Equal(400, Status(shortPassword));
+            Assert.Equal(400, Web.Status(shortPassword));
             Assert.Contains("InvalidPassword", message);
 
             AccountController register = Controller();
             register.Register("bob", "bob@example.com", "secret1");
             AccountController taken = Controller();
             message = (string)Web.Field(Web.Data(taken.Register("BOB", "other@example.com", "secret2")), "error");
-            Assert.Equal(400, Status(taken));
+            Assert.Equal(400, Web.Status(taken));
             Assert.Contains("DuplicateUserName", message);
 
             AccountController wrongPassword = Controller();
             wrongPassword.LogOn("bob", "secret2");
-            Assert.Equal(400, Status(wrongPassword));
+            Assert.Equal(400, Web.Status(wrongPassword));
 
             AccountController wrongOldPassword = SignedIn(register);
             wrongOldPassword.ChangePassword("secret2", "secret3");
-            Assert.Equal(400, Status(wrongOldPassword));
+            Assert.Equal(400, Web.Status(wrongOldPassword));
             AccountController logOn = Controller();
             logOn.LogOn("bob", "secret1");
-            Assert.Equal(200, Status(logOn));
+            Assert.Equal(200, Web.Status(logOn));
         }
     }
 }

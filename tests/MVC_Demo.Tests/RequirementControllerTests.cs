@@ -33,11 +33,6 @@ namespace MVC_Demo.Tests
             return Web.Request<RequirementController>();
         }
 
-        private static int Status(RequirementController controller)
-        {
-            return controller.ControllerContext.HttpContext.Response.StatusCode;
-        }
-
         [Fact]
         public void AddListShowEditAndDelete()
         {
@@ -65,15 +60,15 @@ namespace MVC_Demo.Tests
 
             RequirementController edit = Controller();
             edit.Edit(Requirement.CreateRequirement(9, "Nothing", "2026-12-01", "No such requirement"));
-            Assert.Equal(400, Status(edit));
+            Assert.Equal(400, Web.Status(edit));
 
             RequirementController delete = Controller();
             delete.Delete(9);
-            Assert.Equal(400, Status(delete));
+            Assert.Equal(400, Web.Status(delete));
 
             RequirementController taken = Controller();
             taken.Create(Requirement.CreateRequirement(1, "Again", "2026-12-01", "The same ID"));
-            Assert.Equal(400, Status(taken));
+            Assert.Equal(400, Web.Status(taken));
             Assert.Equal("Log on", ((Requirement)Web.Data(Controller().Details(1))).ReqTitle);
         }
     }

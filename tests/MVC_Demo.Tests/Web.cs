@@ -40,6 +40,11 @@ namespace MVC_Demo.Tests
             return controller;
         }
 
+        public static int Status(Controller controller)
+        {
+            return controller.Response.StatusCode;
+        }
+
         public static object Data(ActionResult result)
         {
             return ((JsonResult)result).Data;
