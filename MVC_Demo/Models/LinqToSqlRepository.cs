@@ -44,8 +44,7 @@ namespace MVC_Demo.Models
             {
                 // Deferred: runs when the caller enumerates it, outside this try, so errors there
                 // escape.
-                IQueryable<Requirement> r = from Requirement in _DB.Requirements select Requirement;
-                return r;
+                return from r in _DB.Requirements select r;
             }
             catch
             {
@@ -59,8 +58,7 @@ namespace MVC_Demo.Models
             {
                 IQueryable<Requirement> reqs = from r in _DB.Requirements where r.ReqID == ID select r;
                 // Null when no row matches; several matches throw and also give null.
-                Requirement Req = reqs.SingleOrDefault();
-                return Req;
+                return reqs.SingleOrDefault();
             }
             catch
             {
